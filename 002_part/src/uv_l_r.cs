@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class uv_l_r : MonoBehaviour
 {
+	public float scrollSpeed;
+
 	public uv_l_r()
 	{
 	}

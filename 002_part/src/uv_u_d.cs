@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class uv_u_d : MonoBehaviour
 {
+	public float scrollSpeed;
+
 	public uv_u_d()
 	{
 	}
