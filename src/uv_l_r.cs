@@ -12,10 +12,10 @@ public partial class uv_l_r : MonoBehaviour
 
 	public virtual void Update()
 	{
-		float num = Time.time * this.scrollSpeed;
+		float offset = Time.time * this.scrollSpeed;
 		// Offset comes from total elapsed time, not a per-frame increment, so scrolling stays
 		// steady at any frame rate.
-		this.GetComponent<Renderer>().material.SetTextureOffset("_MainTex", new Vector2(-num, 0f));
+		this.GetComponent<Renderer>().material.SetTextureOffset("_MainTex", new Vector2(-offset, 0f));
 	}
 
 	public virtual void Main()

@@ -12,10 +12,10 @@ public partial class uv_u_d : MonoBehaviour
 
 	public virtual void Update()
 	{
-		float num = Time.time * this.scrollSpeed;
+		float offset = Time.time * this.scrollSpeed;
 		// Negative Y offset scrolls the texture the opposite way; a negative scrollSpeed reverses
 		// it.
-		this.GetComponent<Renderer>().material.SetTextureOffset("_MainTex", new Vector2(0f, -num));
+		this.GetComponent<Renderer>().material.SetTextureOffset("_MainTex", new Vector2(0f, -offset));
 	}
 
 	public virtual void Main()
