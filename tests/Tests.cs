@@ -5,7 +5,7 @@ using UnityEngine;
 using XLua.CSObjectWrap;
 using Xunit;
 
-public class JobTests
+public class Tests
 {
 	[Theory]
 	[InlineData(typeof(DOTweenNGUIExt))]
